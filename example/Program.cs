@@ -32,12 +32,10 @@ class Program {
 			return 0;
 		}
 
-		// The scene holds the stars hidden.
+		// The scene holds the stars shown.
 		starDisplayController levels = new starDisplayController ();
 		foreach (FieldInfo field in typeof(starDisplayController).GetFields ()) {
-			GameObject star = new GameObject ();
-			star.SetActive (false);
-			field.SetValue (levels, star);
+			field.SetValue (levels, new GameObject ());
 		}
 		Call (levels, "Awake");
 		Call (levels, "Start");

@@ -52,8 +52,26 @@ public class starDisplayController : MonoBehaviour {
 	void Awake () {
 
 		// Awake runs before the first frame, so the stars are set before the screen is first
-		// drawn. Mode 1 has no branch here, so its stars start as the scene left them until Update
-		// runs.
+		// drawn. For mode 1 it only hides them, so a level never played shows none; Update then
+		// shows the saved ones.
+		if (GlobalData.ModeNo == 1) {
+			GameObject[] stars = {
+				imgStar1_1, imgStar1_2, imgStar1_3,
+				imgStar2_1, imgStar2_2, imgStar2_3,
+				imgStar3_1, imgStar3_2, imgStar3_3,
+				imgStar4_1, imgStar4_2, imgStar4_3,
+				imgStar5_1, imgStar5_2, imgStar5_3,
+				imgStar6_1, imgStar6_2, imgStar6_3,
+				imgStar7_1, imgStar7_2, imgStar7_3,
+				imgStar8_1, imgStar8_2, imgStar8_3,
+				imgStar9_1, imgStar9_2, imgStar9_3,
+				imgStar10_1, imgStar10_2, imgStar10_3
+			};
+			foreach (GameObject star in stars) {
+				star.SetActive (false);
+			}
+		}
+
 		if (GlobalData.ModeNo == 2) {
 			SMode2 ();
 		}
@@ -391,7 +409,7 @@ public class starDisplayController : MonoBehaviour {
 	/// </summary>
 	void Update () {
 
-		// Mode 1 is handled only here, which makes Update the only place its stars are drawn.
+		// Mode 1's saved stars are shown only here; Awake has hidden them all first.
 		if (GlobalData.ModeNo == 1) {
 			if (PlayerPrefs.GetInt ("Str11") == 1) {
 				Star1_1 ();

@@ -39,16 +39,15 @@ public class StarDisplayTests {
 	}
 
 	[Fact]
-	public void Mode1IsDrawnOnlyByUpdateWhichLeavesUnplayedLevelsAsTheyWere () {
+	public void Mode1ShowsTheSavedStarsByUpdateAndNoneForUnplayedLevels () {
 		GlobalData.ModeNo = 1;
 		PlayerPrefs.SetInt ("Str11", 1);
 		starDisplayController screen = Engine.NewLevelScreen ();
 		Engine.Call (screen, "Awake");
 		Engine.Call (screen, "Start");
-		Assert.Equal (new[] { true, true, true }, Engine.Stars (screen, 1));
 		Engine.Call (screen, "Update");
 		Assert.Equal (new[] { true, false, false }, Engine.Stars (screen, 1));
-		Assert.Equal (new[] { true, true, true }, Engine.Stars (screen, 2));
+		Assert.Equal (new[] { false, false, false }, Engine.Stars (screen, 2));
 	}
 
 	[Fact]
